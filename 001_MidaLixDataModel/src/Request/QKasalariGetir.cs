@@ -1,0 +1,13 @@
+using MidaLix.Data.Enum;
+
+namespace MidaLix.Data.Model.Request
+{
+    /// <summary>
+    /// Cash register query; a null payment type applies no payment-type filter.
+    /// </summary>
+    public class QKasalariGetir
+    {
+        public QGirisBilgileri GirisBilgileri { get; set; }
+        public OdemeTurleri? OdemeTuru { get; set; }
+    }
+}

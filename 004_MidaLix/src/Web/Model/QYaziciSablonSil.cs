@@ -1,0 +1,7 @@
+namespace MidaLix.Web.Model
+{
+    public class QYaziciSablonSil
+    {
+        public int Id { set; get; }
+    }
+}
