@@ -1,4 +1,3 @@
-using MidaLix.Data.Enum;
 using System;
 
 namespace MidaLix.Data.Model

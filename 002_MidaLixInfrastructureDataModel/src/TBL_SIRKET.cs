@@ -6,7 +6,7 @@ namespace MidaLix.Infrastructure.Data.Model
     /// <summary>
     /// No Table attribute, so the table name follows the context's naming convention.
     /// </summary>
-    public class TBL_SIRKET : IEntity
+    public class TBL_SIRKET : IEntityGuid
     {
         /// <summary>
         /// Carries both Guid and Id.

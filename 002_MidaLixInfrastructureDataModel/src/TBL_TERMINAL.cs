@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using MidaLix.Infrastructure.Data.Model.Urun;
-using MidaLix.Infrastructure.Data.Model.Transfer;
 using MidaLix.Infrastructure.Data.Model.Kullanıcı;
 using MidaLix.Infrastructure.Data.Model.Finans;
 

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using MidaLix.Infrastructure.Data;
 using MidaLix.Infrastructure.Data.Text;
 using Microsoft.EntityFrameworkCore;
-using MySql.Data.EntityFrameworkCore;
 using System.IO;
 
 namespace MidaLix.Persistance.Data

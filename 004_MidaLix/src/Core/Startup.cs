@@ -16,6 +16,7 @@ namespace MidaLix.Core
                 x.OutputFormatters.RemoveType<Microsoft.AspNetCore.Mvc.Formatters.TextOutputFormatter>();
                 x.OutputFormatters.RemoveType<Microsoft.AspNetCore.Mvc.Formatters.HttpNoContentOutputFormatter>();
                 x.RespectBrowserAcceptHeader = true;
+                x.EnableEndpointRouting = false;
             });
         }
 

@@ -1,4 +1,3 @@
-using MidaLix.Data.Enum;
 
 namespace MidaLix.Data.Model.Request.ServisDisi
 {
