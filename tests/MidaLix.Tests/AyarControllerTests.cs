@@ -72,6 +72,23 @@ namespace MidaLix.Tests
         }
 
         [Fact]
+        public async Task YerelAyarlar_ShowsStoredCompanyTemplateAndFieldNames()
+        {
+            await Post("sirket-ekle", new { SirketAdi = _ad + "-sirket", BaglantiYolu = "server=localhost" });
+            await SablonEkle(_ad + "-sablon");
+
+            var cevap = await _client.GetAsync("/ayarlar/yerel-ayarlar");
+
+            Assert.Equal(HttpStatusCode.OK, cevap.StatusCode);
+            var sayfa = await cevap.Content.ReadAsStringAsync();
+            Assert.Contains(_ad + "-sirket", sayfa);
+            Assert.Contains(Sirket(_ad + "-sirket").Guid.ToString(), sayfa);
+            Assert.Contains(_ad + "-sablon", sayfa);
+            Assert.Contains("IsletmeUnvan", sayfa);
+            Assert.Contains("UrunAdi", sayfa);
+        }
+
+        [Fact]
         public async Task SirketEkle_StoresOnceAndNeedsBaglantiYolu()
         {
             Assert.Equal("OK", await Post("sirket-ekle", new { SirketAdi = _ad, BaglantiYolu = "server=localhost", VeriKaynagi = "MySql" }));
