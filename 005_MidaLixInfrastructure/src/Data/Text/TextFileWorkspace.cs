@@ -86,9 +86,10 @@ namespace MidaLix.Infrastructure.Data.Text
                 return false;
             try
             {
+                var file = StoredFile();
                 foreach (var set in _sets)
-                    StoredFile()[set.Key.FullName] = JsonSerializer.SerializeToNode(set.Value, set.Value.GetType());
-                File.WriteAllText(_filePath, StoredFile().ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
+                    file[set.Key.FullName] = JsonSerializer.SerializeToNode(set.Value, set.Value.GetType());
+                File.WriteAllText(_filePath, file.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
                 return true;
             }
             catch (Exception)
