@@ -27,7 +27,7 @@ namespace MidaLix.Data.Model
         {
             get
             {
-                if(Stok == double.NaN)
+                if(double.IsNaN(Stok) || double.IsNaN(ToplamStok))
                     return 0;
                 return Satis_Fiyat_Kdvli * ToplamStok;
             }
@@ -40,7 +40,7 @@ namespace MidaLix.Data.Model
         {
             get
             {
-                if (Stok == double.NaN)
+                if (double.IsNaN(Stok) || double.IsNaN(ToplamStok))
                     return 0;
                 return ((NetAlisFiyat > 0 ? NetAlisFiyat : Alis_Fiyat) * ToplamStok);
             }
@@ -53,7 +53,7 @@ namespace MidaLix.Data.Model
         {
             get
             {
-                if (ToplamStok == double.NaN)
+                if (double.IsNaN(ToplamStok))
                     return 0;
                 return (Satis_Fiyat_Kdvli * ToplamStok);
             }
