@@ -14,7 +14,7 @@ namespace MidaLix.Core
         public static void Main(string[] args)
         {
             var pathToContentRoot = Directory.GetCurrentDirectory();
-            var isService = true;
+            var isService = !(Debugger.IsAttached || args.Contains("--console"));
             var arguments = args.Where(arg => arg != "--console").ToArray();
 
             if (isService)
