@@ -24,9 +24,9 @@ namespace MidaLix.Core.Controllers
             ViewBag.Yazicilar = WorkspaceFactoryLocal.CreateReadOnly().Query<TBL_YAZICI_SABLON>(a=>a.Id> 0).ToList();
             var yaziciSablonSabitDegerler = typeof(QYaziciSablonSabitDeger).GetProperties().Select(a => a.Name).ToList();
             var yaziciSablonUrun = typeof(QYaziciSablonUrunler).GetProperties().Select(a => a.Name).ToList();
-            ViewBag.SabitYaziciSablon=(yaziciSablonSabitDegerler);
+            ViewBag.SabitYaziciSablon=yaziciSablonSabitDegerler;
             
-            ViewBag.YaziciUrunSablon =(yaziciSablonUrun);
+            ViewBag.YaziciUrunSablon =yaziciSablonUrun;
 
             return View();
         }
@@ -122,7 +122,6 @@ namespace MidaLix.Core.Controllers
                 return Json(sonuc);
             }
             var read = WorkspaceFactoryLocal.CreateReadOnly();
-            var write = WorkspaceFactoryLocal.Create();
             var yaziciSablonDB = read.Query<Infrastructure.Data.Model.Ayar.TBL_YAZICI_SABLON>(a => a.Id == yaziciSablon.Id).FirstOrDefault();
             if (yaziciSablonDB != null)
             {
